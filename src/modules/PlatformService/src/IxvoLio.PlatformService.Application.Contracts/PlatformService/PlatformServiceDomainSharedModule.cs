@@ -1,0 +1,9 @@
+using Volo.Abp.Modularity;
+
+namespace IxvoLio.PlatformService
+{
+    public class PlatformServiceDomainSharedModule : AbpModule
+    {
+
+    }
+}
